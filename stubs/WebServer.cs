@@ -42,18 +42,16 @@ public class WebServer : System.IDisposable {
 				return;
 			}
 			NameValueCollection form = HttpUtility.ParseQueryString(new StreamReader(ctx.Request.InputStream).ReadToEnd());
-			lock (this) {
-				switch (ctx.Request.Url.AbsolutePath) {
-				case "/testing/loginOnline.php":
-					online[form["email"]] = new OnlineRecord { online = form["online"], chknum = form["chknum"], usedDate = form["usedDate"] };
-					break;
-				case "/testing/saveCertData.php":
-					usedQty[form["xid"]] = form["xQty"];
-					break;
-				default:
-					ctx.Response.StatusCode = 404;
-					break;
-				}
+			switch (ctx.Request.Url.AbsolutePath) {
+			case "/testing/loginOnline.php":
+				online[form["email"]] = new OnlineRecord { online = form["online"], chknum = form["chknum"], usedDate = form["usedDate"] };
+				break;
+			case "/testing/saveCertData.php":
+				usedQty[form["xid"]] = form["xQty"];
+				break;
+			default:
+				ctx.Response.StatusCode = 404;
+				break;
 			}
 			ctx.Response.Close();
 		}
