@@ -9,8 +9,8 @@ public class pubvar : MonoBehaviour {
 								public const int NumOfBars1 = 6;  // not include PK
 								public static string VerStr = "Ver.04172021";
 
-       public static string serverBaseAddr = "http://www.brightpath-tw.example";			
-		public static string serverBaseAddrSC = "http://www.brightpath-cn.example/site2";
+       public static string serverBaseAddr = "https://www.brightpath-tw.example";			
+		public static string serverBaseAddrSC = "https://www.brightpath-cn.example/site2";
 		public static string HelpBaseAddr = "http://www2.brightpath-world.example/directions/directions2-cht.php";
 		public static string HelpBaseAddrSC = "http://www2.brightpath-world.example/directions/directions2-chs.php";
 		public static string serverAddr = serverBaseAddr + "/VQScore010";

@@ -204,6 +204,9 @@ public class pubvarTests {
 	[Fact]
 	public void LoginOnline_ReportsLogoutAndQuantityOnce_FailureSetsMessage()
 	{
+		// the login data go to the web server over https only
+		Assert.All(new string[] { pubvar.serverBaseAddr, pubvar.serverBaseAddrSC, pubvar.LoginURL }, url => Assert.StartsWith("https://", url));
+
 		string prefix = WebServer.FreeLoopbackPrefix();
 		using WebServer server = new WebServer(prefix);
 		pubvar.LogoutURL = prefix + "testing/loginOnline.php";
