@@ -383,7 +383,7 @@ public class pubvar : MonoBehaviour {
 							j = Random.Range(1, myint - 1);
 							if (pk && mydic.avoiditems[j] != string.Empty)
 							{
-								mydic.xused[j] = true;
+								mydic.xtxused[j] = testnum;
 							}
 							if (mydic.engword[j].Length < 6 || mydic.engword[j] == mydic.engword[j].ToUpper())
 							{
