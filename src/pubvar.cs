@@ -369,7 +369,7 @@ public class pubvar : MonoBehaviour {
 					if (myint > 2000) {
 						do
 						{
-							j = Random.Range (1, myint - 1);
+							j = Random.Range (1, myint);
 							if(pk && mydic.avoiditems[j] != string.Empty) {
 								mydic.xused[j] = true;
 							}
@@ -380,7 +380,7 @@ public class pubvar : MonoBehaviour {
 					} else { 
 						do
 						{
-							j = Random.Range(1, myint - 1);
+							j = Random.Range(1, myint);
 							if (pk && mydic.avoiditems[j] != string.Empty)
 							{
 								mydic.xtxused[j] = testnum;
@@ -400,18 +400,18 @@ public class pubvar : MonoBehaviour {
                 	targetAvoidStr = mydic.avoiditems[j];
 					if (!pk) {
 						do {
-							j = Random.Range (1, myint - 1);
+							j = Random.Range (1, myint);
 						} while (myoptions [0] == j  || targetAvoidStr.Contains(mydic.engword[j]));
 						myoptions [1] = j;
 						
 						do {
-							j = Random.Range (1, myint - 1);
+							j = Random.Range (1, myint);
 						} while (myoptions [0] == j || myoptions [1] == j || 
 							 targetAvoidStr.Contains(mydic.engword[j]));
 						myoptions [2] = j;
 						
 						do {
-							j = Random.Range (1, myint - 1);
+							j = Random.Range (1, myint);
 						} while (myoptions [0] == j || myoptions [1] == j || 
 							 myoptions [2] == j ||  targetAvoidStr.Contains(mydic.engword[j]));
 						myoptions [3] = j;
