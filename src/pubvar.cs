@@ -595,6 +595,7 @@ public class pubvar : MonoBehaviour {
                 WantToLogut = false;
                 	myMsg = StrTable[88];
 			}
+            www3.Dispose();
            
             if (yusedQtyFlag == 0) {
                 WWWForm form4 = new WWWForm();//here you create a new form connection
@@ -606,6 +607,7 @@ public class pubvar : MonoBehaviour {
                 {
                     myMsg = StrTable[88];
                 }
+                www4.Dispose();
                 yusedQtyFlag = 1;
             }
 	 	}

@@ -86,7 +86,7 @@ namespace UnityEngine {
 		public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
 	}
 
-	public class WWW {
+	public class WWW : System.IDisposable {
 		static HttpClient client = new HttpClient();
 		public string error;
 
@@ -99,6 +99,9 @@ namespace UnityEngine {
 				error = e.Message;
 			}
 		}
+
+		// holds nothing once answered
+		public void Dispose() { }
 	}
 
 	public enum RuntimePlatform { IPhonePlayer, Android, OSXPlayer, LinuxPlayer }
