@@ -1136,12 +1136,12 @@ public class pubvar : MonoBehaviour {
 	
 	public static void cal_grphData()
 	{
-	for(int i=0;i<=6;i++)
+	for(int i=0;i<=NumOfBars1;i++)
 	{
 		grphScores[i] =0;
 	}
 		
-	for (int i =1;i<=6;i++) {
+	for (int i =1;i<=NumOfBars1;i++) {
 		if(toggleTxt[i]) {
 			grphScores[0]++;
 			for(int j=0;j<mypicknum-1;j++)
@@ -1295,13 +1295,13 @@ public class pubvar : MonoBehaviour {
             }
             else
             {
-                if (testnum == 6)
+                if (testnum == NumOfBars1)
                 {
                     xstr2 = StrTable[43];  //  "看成績";
                 }
                 else {
                     bool sxp = false;
-                    for (int ii = testnum + 1; ii <= 6; ii++)
+                    for (int ii = testnum + 1; ii <= NumOfBars1; ii++)
                     {
                         if (toggleTxt[ii])
                         {
@@ -1342,10 +1342,10 @@ public class pubvar : MonoBehaviour {
 				jmpnxt [6] = "t6Scene";      //x = 6
 				string xstr = jmpnxt [0];
 				if (xEnd || MyYesBtn) {  // time up or did 100 items
-						if (x >= 6) {  // ng next test
+						if (x >= NumOfBars1) {  // ng next test
 								xstr = jmpnxt [0];
 						} else {
-								for (ii=x+1; ii<=6; ii++) {  // ok has next test
+								for (ii=x+1; ii<=NumOfBars1; ii++) {  // ok has next test
 										if (toggleTxt [ii]) {
 												xstr = jmpnxt [ii];
 												break;  // stop search next test name
@@ -1389,7 +1389,7 @@ public class pubvar : MonoBehaviour {
 
 		public void InitMyPick ()
 		{
-				for (int i=0; i < 6*mypicknum; i++) {
+				for (int i=0; i < NumOfBars1*mypicknum; i++) {
 						mypick.tx [i] = 0;
 						mypick.pwid [i] = 0;
 						mypick.rightwrong [i] = false;
