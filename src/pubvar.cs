@@ -1181,16 +1181,15 @@ public class pubvar : MonoBehaviour {
 
 				public static void rightAndwrong (int x, int y, int testnum, int tmp, GUIStyle guiStyle)
 				{
-						GUIStyle guixStyle2 = guiStyle;
 						int yhight = 36;
 						string xstr2;
 						string xstrguess;
 						string xstrcorr;
 						if (mypick.youranswer [tmp] != null) {
-								guixStyle2.fontSize = yhight;
-								guixStyle2.wordWrap = true;
-								guixStyle2.alignment = TextAnchor.UpperLeft;
-								guixStyle2.richText = true;
+								guiStyle.fontSize = yhight;
+								guiStyle.wordWrap = true;
+								guiStyle.alignment = TextAnchor.UpperLeft;
+								guiStyle.richText = true;
 								xstr2 = StrTable[47];
 								if (mypick.rightwrong [tmp]) {
 										xstr2 = xstr2 + "<color=blue>" + StrTable[48];
@@ -1199,11 +1198,11 @@ public class pubvar : MonoBehaviour {
 								}
 								xstr2 = xstr2 + "</color>";
 								if (testnum == 1) {
-										GUI.Label (new Rect (deltaW + x, y, yhight * 5, yhight), xstr2, guixStyle2);
+										GUI.Label (new Rect (deltaW + x, y, yhight * 5, yhight), xstr2, guiStyle);
 										xstr2 = string.Empty;
-										guixStyle2.normal.textColor = mycolor6;
-										guixStyle2.fontSize = dynamicfontsize(mypick.youranswer[tmp]) < dynamicfontsize(xoopt1) ? dynamicfontsize(mypick.youranswer[tmp]) : dynamicfontsize(xoopt1); 
-										GUI.Label (new Rect (deltaW + x + guixStyle2.fontSize * 2, y + yhight + 10, baseW - (x + 40), guixStyle2.fontSize), StrTable[50] + "<color=blue>" + xoopt1 + "</color>", guixStyle2);
+										guiStyle.normal.textColor = mycolor6;
+										guiStyle.fontSize = dynamicfontsize(mypick.youranswer[tmp]) < dynamicfontsize(xoopt1) ? dynamicfontsize(mypick.youranswer[tmp]) : dynamicfontsize(xoopt1); 
+										GUI.Label (new Rect (deltaW + x + guiStyle.fontSize * 2, y + yhight + 10, baseW - (x + 40), guiStyle.fontSize), StrTable[50] + "<color=blue>" + xoopt1 + "</color>", guiStyle);
 										xstr2 = StrTable[51];   // "your answer:"
 										if (mypick.rightwrong [tmp]) {
 												xstr2 = xstr2 + "<color=blue>" + mypick.youranswer [tmp] + "</color>";
@@ -1211,7 +1210,7 @@ public class pubvar : MonoBehaviour {
 												int i = 0;
 												int xstr2len = 0;
 												int xguesslen = 0;
-												guixStyle2.richText = true;
+												guiStyle.richText = true;
 												xstrguess = mypick.youranswer [tmp];
 												xstrcorr = xoopt1;
 												xstr2len = xstrcorr.Length;
@@ -1263,10 +1262,10 @@ public class pubvar : MonoBehaviour {
 														}
 												}
 										}
-										GUI.Label(new Rect(deltaW + x, y + yhight * 2 + 20, baseW - (x + 40), guixStyle2.fontSize), xstr2, guixStyle2);
-										guixStyle2.fontSize = yhight;
+										GUI.Label(new Rect(deltaW + x, y + yhight * 2 + 20, baseW - (x + 40), guiStyle.fontSize), xstr2, guiStyle);
+										guiStyle.fontSize = yhight;
 								} else {
-										guixStyle2.normal.textColor = mycolor6;
+										guiStyle.normal.textColor = mycolor6;
 										xstr2 = xstr2 + StrTable[50] + "<color=blue>" + mypick.tx [tmp] + "</color>";
 										xstr2 = xstr2 + ", " + StrTable[51];  // "your answer:"
 										if (mypick.rightwrong [tmp]) {
@@ -1274,7 +1273,7 @@ public class pubvar : MonoBehaviour {
 										} else {
 												xstr2 = xstr2 + "<color=red>";
 										}
-										GUI.Label (new Rect (deltaW + x, y, baseW, yhight), xstr2 + mypick.youranswer [tmp] + "</color>", guixStyle2);
+										GUI.Label (new Rect (deltaW + x, y, baseW, yhight), xstr2 + mypick.youranswer [tmp] + "</color>", guiStyle);
 								}
 						}
 				}
