@@ -1510,8 +1510,7 @@ public class pubvar : MonoBehaviour {
 	{
 		string xs = org;
 		int i = xs.IndexOf(">");
-		int xl = xs.Length;
-		xs = xs.Substring(i+1, xl  -i -1);  // get right side of the first tag
+		xs = xs.Substring(i+1, xs.Length -i -1);  // get right side of the first tag
 		i = xs.IndexOf(">");
 		xs = xs.Substring(i+1, xs.Length -i -1); // get right side of the second tag
 		xs = xs.Substring(0, xs.IndexOf("<"));		
